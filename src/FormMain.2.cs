@@ -45,7 +45,7 @@ namespace G3Gametool
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.graphics_error = false;
-            foreach (Control c in this.tabPage_Graphics_g3.Controls)
+            foreach (Control c in new System.Collections.ArrayList(this.tabPage_Graphics_g3.Controls))
             {
                 if (this.errorProvider_Main.GetError(c) != "") { this.graphics_error = true; }
             }

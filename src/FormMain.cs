@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
-using Gametool.Properties;
+using G3Gametool.Properties;
 
 namespace G3Gametool
 {
