@@ -493,15 +493,18 @@ namespace G3Gametool
         }
 
         /// <summary>
-        /// Every text change both syncs the combo box and checks the range. Only whole numbers from
-        /// 10000 to 300000 pass; "5000" or "abc" set an error, which FormClosing later finds
-        /// through the error provider and uses to block saving.
+        /// Every text change both syncs the combo box and checks the range. "0" is Off; otherwise
+        /// only whole numbers from 10000 to 300000 pass; "5000" or "abc" set an error, which
+        /// FormClosing later finds through the error provider and uses to block saving.
         /// </summary>
         private void textBox_Graphics_g3_DistanceLow_TextChanged(object sender, EventArgs e)
         {
             this.change_graphic = true;
             switch (this.textBox_Graphics_g3_DistanceLow.Text)
             {
+                case "0":
+                    this.comboBox_Graphics_g3_DistanceLow.SelectedIndex = 0;
+                    break;
                 case "25000":
                     this.comboBox_Graphics_g3_DistanceLow.SelectedIndex = 1;
                     break;
@@ -517,7 +520,7 @@ namespace G3Gametool
             }
             // testvalue_int is a shared field used as the TryParse out target, so its value is
             // only meaningful right after this call.
-            if (int.TryParse(this.textBox_Graphics_g3_DistanceLow.Text, out this.testvalue_int) && this.testvalue_int >= 10000 && this.testvalue_int <= 300000)
+            if (this.comboBox_Graphics_g3_DistanceLow.SelectedIndex == 0 || int.TryParse(this.textBox_Graphics_g3_DistanceLow.Text, out this.testvalue_int) && this.testvalue_int >= 10000 && this.testvalue_int <= 300000)
             {
                 this.errorProvider_Main.SetError(this.textBox_Graphics_g3_DistanceLow, "");
                 this.graphics_error = false;

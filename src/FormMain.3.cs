@@ -240,6 +240,8 @@ namespace G3Gametool
 		/// </summary>
 		void comboBox_Graphics_g3_Default_SelectedIndexChanged(object sender, EventArgs e)
 		{	
+			// The -1 set at the end only clears the selection.
+			if (comboBox_Graphics_g3_Default.SelectedIndex == -1) return;
 			comboBox_Graphics_g3_ObjectDetails.SelectedIndex = comboBox_Graphics_g3_Default.SelectedIndex;
 			// Both combos share the preset index, so the lists have to stay aligned. Preset 3
 			// selects index 3, not the custom index 4.
@@ -257,10 +259,6 @@ namespace G3Gametool
 			pictureBox_Graphics_DepthofField_Start_Reset_Click(pictureBox_Graphics_DepthofField_Start_Reset, e);
 			pictureBox_Graphics_DepthofField_End_Reset_Click(pictureBox_Graphics_DepthofField_End_Reset, e);
 			pictureBox_Graphics_DepthofField_Intensity_Reset_Click(pictureBox_Graphics_DepthofField_Intensity_Reset, e);
-			
-			checkBox_Graphics_g3_Treeshadows.Checked = true;
-			checkBox_Graphics_g3_Staticshadows.Checked = true;
-			checkBox_Graphics_g3_Detailshadows.Checked = true;
 			
 			// Ultra and Medium share both distance choices and differ only in quality and effect
 			// settings.
@@ -330,6 +328,9 @@ namespace G3Gametool
 					checkBox_Graphics_g3_Softwater.Checked = true;
 					break;
 			}
+			// Called by hand, since the shadow boxes follow Shadow quality only when its index
+			// changes.
+			comboBox_Graphics_g3_ShadowQuality_SelectedIndexChanged(comboBox_Graphics_g3_ShadowQuality, e);
 			// Clearing the selection lets the same preset be picked again and fire this handler
 			// again.
 			comboBox_Graphics_g3_Default.SelectedIndex = -1;
