@@ -13,7 +13,7 @@ using Xunit;
 namespace G3Gametool.Tests
 {
     /// <summary>
-    /// Starts the program through its entry point and runs a job on its window from a timer,
+    /// Starts the program through its entry point and runs a job on its window once it is idle,
     /// then closes the window. Message boxes open before the job are answered OK; those the job
     /// opens take the given answers in turn, then OK. Every box's text is kept in Messages.
     /// </summary>
@@ -42,7 +42,7 @@ namespace G3Gametool.Tests
             Settings.Default.Reset();
             Settings.Default.first_run = first_run;
             Settings.Default.Save();
-            string game = Path.Combine(Path.GetTempPath(), "game-" + Guid.NewGuid().ToString("N"));
+            string game = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "game-" + Guid.NewGuid().ToString("N"));
             string stand_in = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "game");
             Directory.CreateDirectory(Path.Combine(game, "Ini"));
             File.Copy(Path.Combine(stand_in, "Gothic3.exe"), Path.Combine(game, "Gothic3.exe"));
