@@ -76,6 +76,7 @@ namespace G3Gametool
                 if (this.comboBox_settings_language.Text == "German") { default_browser.StartInfo.FileName = @"http://forum.jowood.com/showthread.php?t=162581"; }
                 else { default_browser.StartInfo.FileName = @"http://forum.jowood.com/showthread.php?t=162582"; }
                 default_browser.Start();
+                default_browser.Dispose();
             }
         }
 
@@ -84,6 +85,7 @@ namespace G3Gametool
             Process default_browser = new Process();
             default_browser.StartInfo.FileName = @"http://forum.jowood.com/showthread.php?t=146322";
             default_browser.Start();
+            default_browser.Dispose();
         }
 
         private void ToolStripMenuItem_Board_Click(object sender, EventArgs e)
@@ -91,20 +93,23 @@ namespace G3Gametool
             Process default_browser = new Process();
             default_browser.StartInfo.FileName = @"http://forum.jowood.com/forumdisplay.php?f=663";
             default_browser.Start();
+            default_browser.Dispose();
         }
 
         private void ToolStripMenuItem_Mode_g3_Click(object sender, EventArgs e)
         {
+            this.save_settings();
             this.addon_mode = false;
             this.load_settings(true);
-            this.check_files();
+            this.textBox_Settings_Installpath_TextChanged(this.textBox_Settings_Installpath, e);
         }
 
         private void ToolStripMenuItem_Mode_fsg_Click(object sender, EventArgs e)
         {
+            this.save_settings();
             this.addon_mode = true;
             this.load_settings(true);
-            this.check_files();
+            this.textBox_Settings_Installpath_TextChanged(this.textBox_Settings_Installpath, e);
         }
         private void ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -319,9 +324,9 @@ namespace G3Gametool
         /// </summary>
         private void button_Report_Create_Click(object sender, EventArgs e)
         {
-            this.saveFileDialog_Report.ShowDialog();
-            // An empty name or the default "report" means the dialog gave no usable file.
-            if (this.saveFileDialog_Report.FileName != "" && this.saveFileDialog_Report.FileName != "report")
+            // A cancelled dialog, an empty name or the default "report" means the dialog gave no
+            // usable file.
+            if (this.saveFileDialog_Report.ShowDialog() == DialogResult.OK && this.saveFileDialog_Report.FileName != "" && this.saveFileDialog_Report.FileName != "report")
             {
                 string dxdiag_txt = Path.Combine(Application.StartupPath, "dxdiag.txt");
                 Process default_browser = new Process();
@@ -330,6 +335,7 @@ namespace G3Gametool
                 default_browser.StartInfo.Arguments = "/t \"" + dxdiag_txt + "\"";
                 default_browser.Start();
                 default_browser.WaitForExit();
+                default_browser.Dispose();
 
                 if (File.Exists(dxdiag_txt))
                 {
@@ -342,6 +348,7 @@ namespace G3Gametool
                 Process show_report = new Process();
                 show_report.StartInfo.FileName = this.saveFileDialog_Report.FileName;
                 show_report.Start();
+                show_report.Dispose();
             }
         }
         /// <summary>
@@ -465,8 +472,9 @@ namespace G3Gametool
         }
 
         /// <summary>
-        /// Index 0 turns the low-poly distance off and disables its text box. Every other index
-        /// enables the box first so a later preset or custom value can be edited.
+        /// Index 0 turns the low-poly distance off, sets its text to "0" as loading does and disables
+        /// its text box. Every other index enables the box first so a later preset or custom value
+        /// can be edited.
         /// </summary>
         private void comboBox_Graphics_g3_DistanceLow_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -475,6 +483,7 @@ namespace G3Gametool
             switch (this.comboBox_Graphics_g3_DistanceLow.SelectedIndex)
             {
                 case 0:
+                    this.textBox_Graphics_g3_DistanceLow.Text = "0";
                     this.textBox_Graphics_g3_DistanceLow.Enabled = false;
                     break;
                 case 1:

@@ -135,13 +135,11 @@ namespace G3Gametool
                 {
                     if (Convert.ToString(c.Tag) != "dont_translate")
                     {
-                        // Each item is removed and reinserted at the same index, so the count
-                        // stays constant and the loop ends; keys follow the pattern Name_Item_0,
-                        // Name_Item_1 and so on.
+                        // Each item is replaced at its own index, so the selection stays; keys
+                        // follow the pattern Name_Item_0, Name_Item_1 and so on.
                         for (int i = 0; i < (c as ComboBox).Items.Count; i++)
                         {
-                            (c as ComboBox).Items.RemoveAt(i);
-                            (c as ComboBox).Items.Insert(i, lang_file_load.SelectSingleNode("Controls/ComboBoxes/" + (c as ComboBox).Name + "_Item_" + Convert.ToString(i)).InnerText);
+                            (c as ComboBox).Items[i] = lang_file_load.SelectSingleNode("Controls/ComboBoxes/" + (c as ComboBox).Name + "_Item_" + Convert.ToString(i)).InnerText;
                         }
                     }
                 }

@@ -130,13 +130,17 @@ namespace G3Gametool.Tests
             string report = Path.Combine(game, "report.txt");
             string useroptions = File.ReadAllText(ProgramRun.UserOptions);
             string ge3 = File.ReadAllText(Path.Combine(game, "Ini", "ge3.ini"));
-            new ProgramRun().Run(form =>
+            new ProgramRun(DialogResult.OK, DialogResult.Cancel).Run(form =>
             {
                 form.Get<TextBox>("textBox_Settings_Installpath").Text = game;
                 form.Get<ToolStripMenuItem>("ToolStripMenuItem_Report").PerformClick();
                 form.Get<SaveFileDialog>("saveFileDialog_Report").FileName = report;
                 // opening the finished report is a step this host cannot take
                 Assert.Throws<Win32Exception>(() => form.Get<Button>("button_Report_Create").PerformClick());
+                string once = File.ReadAllText(report);
+                // a cancelled dialog writes nothing
+                form.Get<Button>("button_Report_Create").PerformClick();
+                Assert.Equal(once, File.ReadAllText(report));
             });
             string text = File.ReadAllText(report);
             Assert.StartsWith("------------------\nSystem Information", text);

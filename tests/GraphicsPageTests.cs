@@ -40,8 +40,14 @@ namespace G3Gametool.Tests
             {
                 form.Get<TextBox>("textBox_Settings_Installpath").Text = game;
                 TextBox distance = form.Get<TextBox>("textBox_Graphics_g3_DistanceLow");
-                Assert.Equal(0, form.Get<ComboBox>("comboBox_Graphics_g3_DistanceLow").SelectedIndex);
+                ComboBox choice = form.Get<ComboBox>("comboBox_Graphics_g3_DistanceLow");
+                Assert.Equal(0, choice.SelectedIndex);
                 Assert.False(distance.Enabled);
+                Assert.Equal("", form.Get<ErrorProvider>("errorProvider_Main").GetError(distance));
+                // Off, chosen while the box holds an invalid value, clears its error too
+                choice.SelectedIndex = 1;
+                distance.Text = "5000";
+                choice.SelectedIndex = 0;
                 Assert.Equal("", form.Get<ErrorProvider>("errorProvider_Main").GetError(distance));
                 form.Get<CheckBox>("checkBox_Graphics_g3_Bloom").Checked = false;
             });

@@ -15,7 +15,8 @@ namespace G3Gametool.Tests
     /// <summary>
     /// Starts the program through its entry point and runs a job on its window once it is idle,
     /// then closes the window. Message boxes open before the job are answered OK; those the job
-    /// opens take the given answers in turn, then OK. Every box's text is kept in Messages.
+    /// opens, file dialogs too, take the given answers in turn, then OK. Every box's text is kept
+    /// in Messages.
     /// </summary>
     internal sealed class ProgramRun
     {
@@ -66,7 +67,10 @@ namespace G3Gametool.Tests
                 {
                     FieldInfo text = modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     this.Messages.Add(text != null ? (string)text.GetValue(modal) : modal.Text);
-                    modal.DialogResult = started && this.answers.Count > 0 ? this.answers.Dequeue() : DialogResult.OK;
+                    DialogResult answer_now = started && this.answers.Count > 0 ? this.answers.Dequeue() : DialogResult.OK;
+                    // A file dialog returns OK only through its own button.
+                    if (answer_now == DialogResult.OK && modal.AcceptButton != null) { modal.AcceptButton.PerformClick(); }
+                    else { modal.DialogResult = answer_now; }
                 }
             };
             // The job starts when the started window has nothing left to do and no box is open.

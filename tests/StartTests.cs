@@ -55,6 +55,15 @@ namespace G3Gametool.Tests
                         form.Get<ToolStripStatusLabel>("toolStripStatusLabel_Version").Text,
                     });
                 }
+
+                // while the path is being edited, the graphics page keeps its choices
+                form.Get<TextBox>("textBox_Graphics_g3_DistanceHigh").Text = "12000";
+                form.Get<TextBox>("textBox_Settings_Installpath").Text = game + "x";
+                form.Get<ComboBox>("comboBox_settings_language").SelectedIndex = 1;
+                ComboBox distance = form.Get<ComboBox>("comboBox_Graphics_g3_DistanceHigh");
+                Assert.Equal(3, distance.SelectedIndex);
+                Assert.Equal("Benutzerdefiniert", distance.Text);
+                Assert.Equal("12000", form.Get<TextBox>("textBox_Graphics_g3_DistanceHigh").Text);
             });
         }
 

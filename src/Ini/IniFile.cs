@@ -84,9 +84,11 @@ namespace Ini
         public int ReadNumber(string section, string key)
         {
             StringBuilder result = new StringBuilder(255);
-            // The default "0" makes a missing key read as 0 rather than an empty string.
+            // The default "0" makes a missing key read as 0 rather than an empty string; an empty
+            // or non-numeric value reads as 0 too.
             GetPrivateProfileString(section, key, "0", result, 255, Path);
-            return Convert.ToInt32(result.ToString());
+            int number;
+            return int.TryParse(result.ToString(), out number) ? number : 0;
         }
     }
 }
