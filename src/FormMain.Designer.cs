@@ -284,7 +284,7 @@ namespace G3Gametool
             this.button_settings_reset.Text = "Reset";
             this.button_settings_reset.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.button_settings_reset.UseVisualStyleBackColor = true;
-            this.button_settings_reset.Click += new System.EventHandler(this.button1_Click_1);
+            this.button_settings_reset.Click += new System.EventHandler(this.button_settings_reset_Click);
             // 
             // label_settings_reset
             // 
@@ -764,7 +764,7 @@ namespace G3Gametool
             this.comboBox_Graphics_g3_DistanceHigh.Name = "comboBox_Graphics_g3_DistanceHigh";
             this.comboBox_Graphics_g3_DistanceHigh.Size = new System.Drawing.Size(90, 21);
             this.comboBox_Graphics_g3_DistanceHigh.TabIndex = 1;
-            this.comboBox_Graphics_g3_DistanceHigh.SelectedIndexChanged += new System.EventHandler(this.comboBox_Graphics_DistanceHigh_SelectedIndexChanged);
+            this.comboBox_Graphics_g3_DistanceHigh.SelectedIndexChanged += new System.EventHandler(this.comboBox_Graphics_g3_DistanceHigh_SelectedIndexChanged);
             // 
             // label_Graphics_g3_Depthoffield_Intensity
             // 
@@ -1190,7 +1190,7 @@ namespace G3Gametool
             this.textBox_Graphics_g3_VegetationViewRange.Size = new System.Drawing.Size(40, 20);
             this.textBox_Graphics_g3_VegetationViewRange.TabIndex = 8;
             this.textBox_Graphics_g3_VegetationViewRange.Text = "00000";
-            this.textBox_Graphics_g3_VegetationViewRange.TextChanged += new System.EventHandler(this.textBox_Graphics_g3_VegetationViewRange_TextChanged_1);
+            this.textBox_Graphics_g3_VegetationViewRange.TextChanged += new System.EventHandler(this.textBox_Graphics_g3_VegetationViewRange_TextChanged);
             // 
             // label_Graphics_g3_VegetationViewRange
             // 

@@ -444,7 +444,7 @@ namespace G3Gametool
 			}
 		}
 		
-		void textBox_Graphics_g3_VegetationViewRange_TextChanged_1(object sender, EventArgs e)
+		void textBox_Graphics_g3_VegetationViewRange_TextChanged(object sender, EventArgs e)
 		{
 			change_graphic = true;
 			if (Int32.TryParse(textBox_Graphics_g3_VegetationViewRange.Text, out testvalue_int) && testvalue_int >= 1000 && testvalue_int <= 30000)

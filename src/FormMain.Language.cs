@@ -118,11 +118,11 @@ namespace G3Gametool
                             {
                                 toolStripMenuItem.Text = lang_file_load.SelectSingleNode("Controls/Toolstripmenuitems/" + toolStripMenuItem.Name).InnerText;
                             }
-                            foreach (ToolStripItem seasondrop in toolStripMenuItem.DropDownItems)
+                            foreach (ToolStripItem dropDownItem in toolStripMenuItem.DropDownItems)
                             {
-                                if (Convert.ToString(seasondrop.Tag) != "dont_translate")
+                                if (Convert.ToString(dropDownItem.Tag) != "dont_translate")
                                 {
-                                    seasondrop.Text = lang_file_load.SelectSingleNode("Controls/Toolstripmenuitems/" + seasondrop.Name).InnerText;
+                                    dropDownItem.Text = lang_file_load.SelectSingleNode("Controls/Toolstripmenuitems/" + dropDownItem.Name).InnerText;
                                 }
                             }
                         }

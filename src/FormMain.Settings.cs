@@ -139,7 +139,7 @@ namespace G3Gametool
         /// Clearing change_graphic before Exit keeps FormClosing from writing the old graphics back
         /// over the reset files.
         /// </summary>
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button_settings_reset_Click(object sender, EventArgs e)
         {
             if (!this.path_error)
             {
@@ -185,15 +185,15 @@ namespace G3Gametool
         }
 
         /// <summary>
-        /// changed_mod is true when the mode menu already set addon_mode, so the stored mode must
+        /// changed_mode is true when the mode menu already set addon_mode, so the stored mode must
         /// not overwrite it. Only the base game mode falls back to the registry when no path is
         /// stored.
         /// </summary>
-        private void load_settings(bool changed_mod)
+        private void load_settings(bool changed_mode)
         {
             this.comboBox_settings_language.SelectedIndex = Properties.Settings.Default.language;
 
-            if (!changed_mod) { this.addon_mode = Properties.Settings.Default.addon_mode; }
+            if (!changed_mode) { this.addon_mode = Properties.Settings.Default.addon_mode; }
 
             if (this.addon_mode)
             {
@@ -329,13 +329,13 @@ namespace G3Gametool
             if (this.saveFileDialog_Report.ShowDialog() == DialogResult.OK && this.saveFileDialog_Report.FileName != "" && this.saveFileDialog_Report.FileName != "report")
             {
                 string dxdiag_txt = Path.Combine(Application.StartupPath, "dxdiag.txt");
-                Process default_browser = new Process();
-                default_browser.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                default_browser.StartInfo.FileName = "dxdiag";
-                default_browser.StartInfo.Arguments = "/t \"" + dxdiag_txt + "\"";
-                default_browser.Start();
-                default_browser.WaitForExit();
-                default_browser.Dispose();
+                Process dxdiag = new Process();
+                dxdiag.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                dxdiag.StartInfo.FileName = "dxdiag";
+                dxdiag.StartInfo.Arguments = "/t \"" + dxdiag_txt + "\"";
+                dxdiag.Start();
+                dxdiag.WaitForExit();
+                dxdiag.Dispose();
 
                 if (File.Exists(dxdiag_txt))
                 {
@@ -424,10 +424,10 @@ namespace G3Gametool
         }
         /// <summary>
         /// Each preset index writes its fixed distance into the text box, whose handler selects the
-        /// same index again. The default (custom) index only re-runs the text handler, which keeps
-        /// the custom text and selects index 3 unless the text matches a preset.
+        /// same index again. The default (custom) index only re-runs the preset selection, which
+        /// keeps the custom text and selects index 3 unless the text matches a preset.
         /// </summary>
-        private void comboBox_Graphics_DistanceHigh_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_Graphics_g3_DistanceHigh_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.change_graphic = true;
             switch (this.comboBox_Graphics_g3_DistanceHigh.SelectedIndex)
@@ -442,7 +442,7 @@ namespace G3Gametool
                     this.textBox_Graphics_g3_DistanceHigh.Text = "10000";
                     break;
                 default:
-                    this.textBox1_TextChanged(this.textBox_Graphics_g3_DistanceHigh, e);
+                    this.textBox_Graphics_g3_DistanceHigh_SelectPreset(this.textBox_Graphics_g3_DistanceHigh, e);
                     break;
             }
         }
@@ -451,7 +451,7 @@ namespace G3Gametool
         /// A text equal to a preset selects that preset; any other text selects the custom entry at
         /// index 3.
         /// </summary>
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textBox_Graphics_g3_DistanceHigh_SelectPreset(object sender, EventArgs e)
         {
             this.change_graphic = true;
             switch (this.textBox_Graphics_g3_DistanceHigh.Text)
@@ -559,7 +559,7 @@ namespace G3Gametool
                     this.textBox_Graphics_g3_VegetationViewRange.Text = "7500";
                     break;
                 default:
-                    this.textBox_Graphics_g3_VegetationViewRange_TextChanged(this.textBox_Graphics_g3_VegetationViewRange, e);
+                    this.textBox_Graphics_g3_VegetationViewRange_SelectPreset(this.textBox_Graphics_g3_VegetationViewRange, e);
                     break;
             }
         }
@@ -568,7 +568,7 @@ namespace G3Gametool
         /// Same sync rule as DistanceHigh, with four presets, so unmatched text selects the custom
         /// entry at index 4.
         /// </summary>
-        private void textBox_Graphics_g3_VegetationViewRange_TextChanged(object sender, EventArgs e)
+        private void textBox_Graphics_g3_VegetationViewRange_SelectPreset(object sender, EventArgs e)
         {
             this.change_graphic = true;
             switch (this.textBox_Graphics_g3_VegetationViewRange.Text)
