@@ -387,11 +387,11 @@ namespace G3Gametool
 			// The upper bound of 0.45 is the same as this box's reset default.
 			if (Single.TryParse(textBox_Graphics_g3_Rimlighting_Start.Text, NumberStyles.AllowDecimalPoint, provider, out testvalue_float) && testvalue_float >= 0.01 && testvalue_float <= 0.45 && textBox_Graphics_g3_Rimlighting_Start.Text.Length >= 3)
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_Rimlighting_Start, "");
+				errorProvider_Main.SetError(textBox_Graphics_g3_Rimlighting_Start, "");
 			}
 			else
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_Rimlighting_Start, lang_string("invalid_value") + " 0.01 - 0.45");
+				errorProvider_Main.SetError(textBox_Graphics_g3_Rimlighting_Start, lang_string("invalid_value") + " 0.01 - 0.45");
 			}
 		}
 
@@ -403,11 +403,11 @@ namespace G3Gametool
 			// The length rule also rejects "8", so the top value has to be entered as "8.0".
 			if (Single.TryParse(textBox_Graphics_g3_Rimlighting_Intensity.Text, NumberStyles.AllowDecimalPoint, provider, out testvalue_float) && testvalue_float >= 0.01 && testvalue_float <= 8f && textBox_Graphics_g3_Rimlighting_Intensity.Text.Length >= 3)
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_Rimlighting_Intensity, "");
+				errorProvider_Main.SetError(textBox_Graphics_g3_Rimlighting_Intensity, "");
 			}
 			else
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_Rimlighting_Intensity, lang_string("invalid_value") + " 0.01 - 8.0");
+				errorProvider_Main.SetError(textBox_Graphics_g3_Rimlighting_Intensity, lang_string("invalid_value") + " 0.01 - 8.0");
 			}
 		}
 		
@@ -420,11 +420,11 @@ namespace G3Gametool
 			change_graphic = true;
 			if (Int32.TryParse(textBox_Graphics_g3_DistanceHigh.Text, out testvalue_int) && testvalue_int >= 1000 && testvalue_int <= 30000)
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_DistanceHigh, "");
+				errorProvider_Main.SetError(textBox_Graphics_g3_DistanceHigh, "");
 			}
 			else
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_DistanceHigh, lang_string("invalid_value") + " 1000 - 30000");
+				errorProvider_Main.SetError(textBox_Graphics_g3_DistanceHigh, lang_string("invalid_value") + " 1000 - 30000");
 			}
 			// The match is on exact text, so "6000.0" or " 6000" counts as custom.
 			switch (textBox_Graphics_g3_DistanceHigh.Text)
@@ -449,11 +449,11 @@ namespace G3Gametool
 			change_graphic = true;
 			if (Int32.TryParse(textBox_Graphics_g3_VegetationViewRange.Text, out testvalue_int) && testvalue_int >= 1000 && testvalue_int <= 30000)
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_VegetationViewRange, "");
+				errorProvider_Main.SetError(textBox_Graphics_g3_VegetationViewRange, "");
 			}
 			else
 			{
-				errorProvider_Main.SetError((TextBox)textBox_Graphics_g3_VegetationViewRange, lang_string("invalid_value") + " 1000 - 30000");
+				errorProvider_Main.SetError(textBox_Graphics_g3_VegetationViewRange, lang_string("invalid_value") + " 1000 - 30000");
 			}
 			
 			// The preset distances are 4000, 5000, 6500 and 7500. Anything else selects custom
@@ -519,7 +519,7 @@ namespace G3Gametool
 			}
 			catch (Exception p)
 			{
-				MessageBox.Show((p).ToString());
+				MessageBox.Show(p.ToString());
 			}
 		}
 		
@@ -534,22 +534,22 @@ namespace G3Gametool
 			{
 				if (c is Label && Convert.ToString(c.Tag) != "dont_translate")
 				{
-					Node_Labels.AppendChild(lang_file_create.CreateElement((c as Label).Name)).InnerText = (c as Label).Text;
+					Node_Labels.AppendChild(lang_file_create.CreateElement(c.Name)).InnerText = c.Text;
 				}
 				
 				if (c is GroupBox && Convert.ToString(c.Tag) != "dont_translate")
 				{
-					Node_Groupboxes.AppendChild(lang_file_create.CreateElement((c as GroupBox).Name)).InnerText = (c as GroupBox).Text;
+					Node_Groupboxes.AppendChild(lang_file_create.CreateElement(c.Name)).InnerText = c.Text;
 				}
 				
 				if (c is Button && Convert.ToString(c.Tag) != "dont_translate")
 				{
-					Node_Buttons.AppendChild(lang_file_create.CreateElement((c as Button).Name)).InnerText = (c as Button).Text;
+					Node_Buttons.AppendChild(lang_file_create.CreateElement(c.Name)).InnerText = c.Text;
 				}
 				
 				if (c is CheckBox && Convert.ToString(c.Tag) != "dont_translate")
 				{
-					Node_Checkboxes.AppendChild(lang_file_create.CreateElement((c as CheckBox).Name)).InnerText = (c as CheckBox).Text;
+					Node_Checkboxes.AppendChild(lang_file_create.CreateElement(c.Name)).InnerText = c.Text;
 				}
 				
 				if (c is MenuStrip && Convert.ToString(c.Tag) != "dont_translate")
@@ -573,7 +573,7 @@ namespace G3Gametool
 					{
 						// The item elements are keyed by position, like "name_Item_0", so
 						// reordering the items breaks their link to existing translations.
-						Node_ComboBoxes.AppendChild(lang_file_create.CreateElement((c as ComboBox).Name + "_Item_" + Convert.ToString(i))).InnerText = (c as ComboBox).Items[i].ToString();
+						Node_ComboBoxes.AppendChild(lang_file_create.CreateElement(c.Name + "_Item_" + Convert.ToString(i))).InnerText = (c as ComboBox).Items[i].ToString();
 					}
 				}
 				

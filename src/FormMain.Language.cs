@@ -68,8 +68,6 @@ namespace G3Gametool
         /// <param name="Container"></param>
         private void loop_load(Control Container)
         {
-            var lang_file = new XmlDocument();
-            lang_file.LoadXml(Properties.Resources.controls_pl);
             foreach (Control c in Container.Controls)
             {
                 // Every control that is not tagged "dont_translate" needs an entry under its own
@@ -78,7 +76,7 @@ namespace G3Gametool
                 {
                     if (Convert.ToString(c.Tag) != "dont_translate")
                     {
-                        (c as Label).Text = lang_file_load.SelectSingleNode("Controls/Labels/" + (c as Label).Name).InnerText;
+                        c.Text = lang_file_load.SelectSingleNode("Controls/Labels/" + c.Name).InnerText;
                     }
                 }
 
@@ -86,7 +84,7 @@ namespace G3Gametool
                 {
                     if (Convert.ToString(c.Tag) != "dont_translate")
                     {
-                        (c as GroupBox).Text = " " + lang_file_load.SelectSingleNode("Controls/Groupboxes/" + (c as GroupBox).Name).InnerText + " ";
+                        c.Text = " " + lang_file_load.SelectSingleNode("Controls/Groupboxes/" + c.Name).InnerText + " ";
                     }
                 }
 
@@ -94,7 +92,7 @@ namespace G3Gametool
                 {
                     if (Convert.ToString(c.Tag) != "dont_translate")
                     {
-                        (c as Button).Text = lang_file_load.SelectSingleNode("Controls/Buttons/" + (c as Button).Name).InnerText;
+                        c.Text = lang_file_load.SelectSingleNode("Controls/Buttons/" + c.Name).InnerText;
                     }
                 }
 
@@ -102,7 +100,7 @@ namespace G3Gametool
                 {
                     if (Convert.ToString(c.Tag) != "dont_translate")
                     {
-                        (c as CheckBox).Text = lang_file_load.SelectSingleNode("Controls/Checkboxes/" + (c as CheckBox).Name).InnerText;
+                        c.Text = lang_file_load.SelectSingleNode("Controls/Checkboxes/" + c.Name).InnerText;
                     }
                 }
 
@@ -139,7 +137,7 @@ namespace G3Gametool
                         // follow the pattern Name_Item_0, Name_Item_1 and so on.
                         for (int i = 0; i < (c as ComboBox).Items.Count; i++)
                         {
-                            (c as ComboBox).Items[i] = lang_file_load.SelectSingleNode("Controls/ComboBoxes/" + (c as ComboBox).Name + "_Item_" + Convert.ToString(i)).InnerText;
+                            (c as ComboBox).Items[i] = lang_file_load.SelectSingleNode("Controls/ComboBoxes/" + c.Name + "_Item_" + Convert.ToString(i)).InnerText;
                         }
                     }
                 }
