@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using Ini;
-
 namespace G3Gametool
 {
     /// <summary>

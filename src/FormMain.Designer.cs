@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO;
-using System.Security.Permissions;
-using System.Windows.Forms;
-using Microsoft.Win32;
-
 namespace G3Gametool
 {
     public partial class FormMain

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using System.IO.Compression;
-using System.Security.Cryptography;
 using System.Xml;
-using Ini;
-using Microsoft.Win32;
 
 
 

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using System.IO.Compression;
 using System.Globalization;
-using System.Security.Cryptography;
 using Ini;
-using Microsoft.Win32;
 
 
 

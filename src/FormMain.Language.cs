@@ -1,10 +1,6 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using Ini;
-using System.Xml;
 
 namespace G3Gametool
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
-using System.Xml.XPath;
 
 namespace G3Gametool
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
-using G3Gametool.Properties;
 
 namespace G3Gametool
 {
