@@ -30,7 +30,7 @@ namespace G3Gametool
 				
 				// Preset index 3: culling 0.002, fade 200, LoD offset 800, factor 1.0, mesh and
 				// animation stage 2.
-				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == "0.002" && textBox_Graphics_Objectdetails_FadeOutRange.Text == "200" && textBox_Graphics_Objectdetails_LoDOffset.Text == "800" && textBox_Graphics_Objectdetails_LoDFactor.Text == "1.0" && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == 2 && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == 2 && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == "0.01")
+				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == Const_g3.DistanceCulling_VeryHigh && textBox_Graphics_Objectdetails_FadeOutRange.Text == Const_g3.FadeOutRange_VeryHigh && textBox_Graphics_Objectdetails_LoDOffset.Text == Const_g3.LoDOffset_VeryHigh && textBox_Graphics_Objectdetails_LoDFactor.Text == Const_g3.LoDFactor_VeryHigh && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == Const_g3.Mesh_VeryHigh && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == Const_g3.Animation_VeryHigh && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == Const_g3.LowPoly_DistanceCulling)
 				{
 					comboBox_Graphics_g3_ObjectDetails.SelectedIndex = 3;
 					change_objectdetails_default = true;
@@ -38,7 +38,7 @@ namespace G3Gametool
 				
 				// Preset index 2 differs from index 3 only in culling 0.008, fade 300, offset 400
 				// and factor 0.01.
-				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == "0.008" && textBox_Graphics_Objectdetails_FadeOutRange.Text == "300" && textBox_Graphics_Objectdetails_LoDOffset.Text == "400" && textBox_Graphics_Objectdetails_LoDFactor.Text == "0.01" && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == 2 && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == 2 && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == "0.01")
+				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == Const_g3.DistanceCulling_High && textBox_Graphics_Objectdetails_FadeOutRange.Text == Const_g3.FadeOutRange_High && textBox_Graphics_Objectdetails_LoDOffset.Text == Const_g3.LoDOffset_High && textBox_Graphics_Objectdetails_LoDFactor.Text == Const_g3.LoDFactor_High && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == Const_g3.Mesh_High && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == Const_g3.Animation_High && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == Const_g3.LowPoly_DistanceCulling)
 				{
 					comboBox_Graphics_g3_ObjectDetails.SelectedIndex = 2;
 					change_objectdetails_default = true;
@@ -46,7 +46,7 @@ namespace G3Gametool
 				
 				// Preset index 1 drops mesh and animation stage to 0 and uses culling 0.02, fade
 				// 500, offset 100.
-				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == "0.02" && textBox_Graphics_Objectdetails_FadeOutRange.Text == "500" && textBox_Graphics_Objectdetails_LoDOffset.Text == "100" && textBox_Graphics_Objectdetails_LoDFactor.Text == "0.01" && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == 0 && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == 0 && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == "0.01")
+				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == Const_g3.DistanceCulling_Medium && textBox_Graphics_Objectdetails_FadeOutRange.Text == Const_g3.FadeOutRange_Medium && textBox_Graphics_Objectdetails_LoDOffset.Text == Const_g3.LoDOffset_Medium && textBox_Graphics_Objectdetails_LoDFactor.Text == Const_g3.LoDFactor_Medium && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == Const_g3.Mesh_Medium && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == Const_g3.Animation_Medium && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == Const_g3.LowPoly_DistanceCulling)
 				{
 					comboBox_Graphics_g3_ObjectDetails.SelectedIndex = 1;
 					change_objectdetails_default = true;
@@ -54,7 +54,7 @@ namespace G3Gametool
 				
 				// Preset index 0 uses a negative LoD offset, -200, with culling 0.045 and fade
 				// 700.
-				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == "0.045" && textBox_Graphics_Objectdetails_FadeOutRange.Text == "700" && textBox_Graphics_Objectdetails_LoDOffset.Text == "-200" && textBox_Graphics_Objectdetails_LoDFactor.Text == "0.01" && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == 0 && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == 0 && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == "0.01")
+				if (textBox_Graphics_Objectdetails_DistanceCulling.Text == Const_g3.DistanceCulling_Low && textBox_Graphics_Objectdetails_FadeOutRange.Text == Const_g3.FadeOutRange_Low && textBox_Graphics_Objectdetails_LoDOffset.Text == Const_g3.LoDOffset_Low && textBox_Graphics_Objectdetails_LoDFactor.Text == Const_g3.LoDFactor_Low && comboBox_Graphics_Objectdetails_Mesh.SelectedIndex == Const_g3.Mesh_Low && comboBox_Graphics_Objectdetails_Animation.SelectedIndex == Const_g3.Animation_Low && textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text == Const_g3.LowPoly_DistanceCulling)
 				{
 					comboBox_Graphics_g3_ObjectDetails.SelectedIndex = 0;
 					change_objectdetails_default = true;
@@ -72,37 +72,37 @@ namespace G3Gametool
 		
 		void pictureBox_Graphics_RimLighting_Start_Reset_Click(object sender, EventArgs e)
 		{
-			textBox_Graphics_g3_Rimlighting_Start.Text = "0.45";
+			textBox_Graphics_g3_Rimlighting_Start.Text = Const_g3.RimLighting_Start;
 		}
 		
 		void pictureBox_Graphics_RimLighting_End_Reset_Click(object sender, EventArgs e)
 		{
-			textBox_Graphics_g3_Rimlighting_End.Text = "2.0";
+			textBox_Graphics_g3_Rimlighting_End.Text = Const_g3.RimLighting_End;
 		}
 		
 		void pictureBox_Graphics_RimLighting_Intensity_Reset_Click(object sender, EventArgs e)
 		{
-			textBox_Graphics_g3_Rimlighting_Intensity.Text = "1.0";
+			textBox_Graphics_g3_Rimlighting_Intensity.Text = Const_g3.RimLighting_Intensity;
 		}
 		
 		void pictureBox_Graphics_DepthofField_Start_Reset_Click(object sender, EventArgs e)
 		{
-			textBox_Graphics_g3_Depthoffield_Start.Text = "1000";
+			textBox_Graphics_g3_Depthoffield_Start.Text = Const_g3.DoF_Start;
 		}
 		
 		void pictureBox_Graphics_DepthofField_End_Reset_Click(object sender, EventArgs e)
 		{
-			textBox_Graphics_g3_Depthoffield_End.Text = "12000";
+			textBox_Graphics_g3_Depthoffield_End.Text = Const_g3.DoF_End;
 		}
 		
 		void pictureBox_Graphics_DepthofField_Intensity_Reset_Click(object sender, EventArgs e)
 		{
-			textBox_Graphics_g3_Depthoffield_Intensity.Text = "2.0";
+			textBox_Graphics_g3_Depthoffield_Intensity.Text = Const_g3.DoF_Intensity;
 		}
 		
 		void pictureBox_Graphics_EntityRoi_Reset_Click(object sender, EventArgs e)
 		{
-			textBox_Graphics_EntityRoi.Text = "4000";
+			textBox_Graphics_EntityRoi.Text = Const_g3.Entity_Roi;
 		}
 		
 		/// <summary>
@@ -244,8 +244,8 @@ namespace G3Gametool
 			// selects index 3, not the custom index 4.
 			comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = comboBox_Graphics_g3_Default.SelectedIndex;
 			
-			textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = "0.01";
-			textBox_Graphics_EntityRoi.Text = "4000";
+			textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = Const_g3.LowPoly_DistanceCulling;
+			textBox_Graphics_EntityRoi.Text = Const_g3.Entity_Roi;
 			
 			// The reset handlers are called directly so the preset and the reset icons always use
 			// the same defaults.
@@ -426,13 +426,13 @@ namespace G3Gametool
 			// The match is on exact text, so "6000.0" or " 6000" counts as custom.
 			switch (textBox_Graphics_g3_DistanceHigh.Text)
 			{
-				case "6000":
+				case Const_g3.DistanceHigh_Low:
 					comboBox_Graphics_g3_DistanceHigh.SelectedIndex = 0;
 					break;
-				case "8000":
+				case Const_g3.DistanceHigh_Medium:
 					comboBox_Graphics_g3_DistanceHigh.SelectedIndex = 1;
 					break;
-				case "10000":
+				case Const_g3.DistanceHigh_High:
 					comboBox_Graphics_g3_DistanceHigh.SelectedIndex = 2;
 					break;
 				default:
@@ -457,16 +457,16 @@ namespace G3Gametool
 			// index 4.
 			switch (textBox_Graphics_g3_VegetationViewRange.Text)
 			{
-				case "4000":
+				case Const_g3.Vegetation_ViewRange_Low:
 					comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 0;
 					break;
-				case "5000":
+				case Const_g3.Vegetation_ViewRange_Medium:
 					comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 1;
 					break;
-				case "6500":
+				case Const_g3.Vegetation_ViewRange_High:
 					comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 2;
 					break;
-				case "7500":
+				case Const_g3.Vegetation_ViewRange_VeryHigh:
 					comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 3;
 					break;
 				default:

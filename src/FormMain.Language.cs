@@ -18,7 +18,7 @@ namespace G3Gametool
             load_lang();
             check_files();
             ToolStripMenuItem_Mode_fsg.Text = "Gothic 3 " + lang_string("fsg");
-            toolStripStatusLabel_Version.Text = lang_string("version") + ": 4.2.1";
+            toolStripStatusLabel_Version.Text = lang_string("version") + ": " + version_string;
             toolStripDropDownButton_Mode.Text = lang_string("mode") + ": Gothic 3";
             if (path_error == false) { load_graphics_ge3(); }
         }

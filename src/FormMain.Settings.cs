@@ -26,7 +26,7 @@ namespace G3Gametool
             this.tabControl_Main.SizeMode = TabSizeMode.Fixed;
             this.tabControl_Main.ItemSize = new Size(0, 1);
 
-            this.toolStripStatusLabel_Version.Text = this.lang_string("version") + ": 4.2.1";
+            this.toolStripStatusLabel_Version.Text = this.lang_string("version") + ": " + version_string;
             this.load_settings(false);
             this.apply_settingschange();
             this.check_files();
@@ -432,13 +432,13 @@ namespace G3Gametool
             switch (this.comboBox_Graphics_g3_DistanceHigh.SelectedIndex)
             {
                 case 0:
-                    this.textBox_Graphics_g3_DistanceHigh.Text = "6000";
+                    this.textBox_Graphics_g3_DistanceHigh.Text = Const_g3.DistanceHigh_Low;
                     break;
                 case 1:
-                    this.textBox_Graphics_g3_DistanceHigh.Text = "8000";
+                    this.textBox_Graphics_g3_DistanceHigh.Text = Const_g3.DistanceHigh_Medium;
                     break;
                 case 2:
-                    this.textBox_Graphics_g3_DistanceHigh.Text = "10000";
+                    this.textBox_Graphics_g3_DistanceHigh.Text = Const_g3.DistanceHigh_High;
                     break;
                 default:
                     this.textBox_Graphics_g3_DistanceHigh_SelectPreset(this.textBox_Graphics_g3_DistanceHigh, e);
@@ -455,13 +455,13 @@ namespace G3Gametool
             this.change_graphic = true;
             switch (this.textBox_Graphics_g3_DistanceHigh.Text)
             {
-                case "6000":
+                case Const_g3.DistanceHigh_Low:
                     this.comboBox_Graphics_g3_DistanceHigh.SelectedIndex = 0;
                     break;
-                case "8000":
+                case Const_g3.DistanceHigh_Medium:
                     this.comboBox_Graphics_g3_DistanceHigh.SelectedIndex = 1;
                     break;
-                case "10000":
+                case Const_g3.DistanceHigh_High:
                     this.comboBox_Graphics_g3_DistanceHigh.SelectedIndex = 2;
                     break;
                 default:
@@ -486,13 +486,13 @@ namespace G3Gametool
                     this.textBox_Graphics_g3_DistanceLow.Enabled = false;
                     break;
                 case 1:
-                    this.textBox_Graphics_g3_DistanceLow.Text = "25000";
+                    this.textBox_Graphics_g3_DistanceLow.Text = Const_g3.DistanceLow_Low;
                     break;
                 case 2:
-                    this.textBox_Graphics_g3_DistanceLow.Text = "50000";
+                    this.textBox_Graphics_g3_DistanceLow.Text = Const_g3.DistanceLow_Medium;
                     break;
                 case 3:
-                    this.textBox_Graphics_g3_DistanceLow.Text = "100000";
+                    this.textBox_Graphics_g3_DistanceLow.Text = Const_g3.DistanceLow_High;
                     break;
                 default:
                     this.textBox_Graphics_g3_DistanceLow_TextChanged(this.textBox_Graphics_g3_DistanceLow, e);
@@ -513,13 +513,13 @@ namespace G3Gametool
                 case "0":
                     this.comboBox_Graphics_g3_DistanceLow.SelectedIndex = 0;
                     break;
-                case "25000":
+                case Const_g3.DistanceLow_Low:
                     this.comboBox_Graphics_g3_DistanceLow.SelectedIndex = 1;
                     break;
-                case "50000":
+                case Const_g3.DistanceLow_Medium:
                     this.comboBox_Graphics_g3_DistanceLow.SelectedIndex = 2;
                     break;
-                case "100000":
+                case Const_g3.DistanceLow_High:
                     this.comboBox_Graphics_g3_DistanceLow.SelectedIndex = 3;
                     break;
                 default:
@@ -546,16 +546,16 @@ namespace G3Gametool
             switch (this.comboBox_Graphics_g3_VegetationViewRange.SelectedIndex)
             {
                 case 0:
-                    this.textBox_Graphics_g3_VegetationViewRange.Text = "4000";
+                    this.textBox_Graphics_g3_VegetationViewRange.Text = Const_g3.Vegetation_ViewRange_Low;
                     break;
                 case 1:
-                    this.textBox_Graphics_g3_VegetationViewRange.Text = "5000";
+                    this.textBox_Graphics_g3_VegetationViewRange.Text = Const_g3.Vegetation_ViewRange_Medium;
                     break;
                 case 2:
-                    this.textBox_Graphics_g3_VegetationViewRange.Text = "6500";
+                    this.textBox_Graphics_g3_VegetationViewRange.Text = Const_g3.Vegetation_ViewRange_High;
                     break;
                 case 3:
-                    this.textBox_Graphics_g3_VegetationViewRange.Text = "7500";
+                    this.textBox_Graphics_g3_VegetationViewRange.Text = Const_g3.Vegetation_ViewRange_VeryHigh;
                     break;
                 default:
                     this.textBox_Graphics_g3_VegetationViewRange_SelectPreset(this.textBox_Graphics_g3_VegetationViewRange, e);
@@ -572,16 +572,16 @@ namespace G3Gametool
             this.change_graphic = true;
             switch (this.textBox_Graphics_g3_VegetationViewRange.Text)
             {
-                case "4000":
+                case Const_g3.Vegetation_ViewRange_Low:
                     this.comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 0;
                     break;
-                case "5000":
+                case Const_g3.Vegetation_ViewRange_Medium:
                     this.comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 1;
                     break;
-                case "6500":
+                case Const_g3.Vegetation_ViewRange_High:
                     this.comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 2;
                     break;
-                case "7500":
+                case Const_g3.Vegetation_ViewRange_VeryHigh:
                     this.comboBox_Graphics_g3_VegetationViewRange.SelectedIndex = 3;
                     break;
                 default:
@@ -654,43 +654,43 @@ namespace G3Gametool
                 {
                     case 0:
                         //Low
-                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = "0.045";
-                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = "700";
-                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = "-200";
-                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = "0.01";
-                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = 0;
-                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = 0;
-                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = "0.01";
+                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = Const_g3.DistanceCulling_Low;
+                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = Const_g3.FadeOutRange_Low;
+                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = Const_g3.LoDOffset_Low;
+                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = Const_g3.LoDFactor_Low;
+                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = Const_g3.Mesh_Low;
+                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = Const_g3.Animation_Low;
+                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = Const_g3.LowPoly_DistanceCulling;
                         break;
                     case 1:
                         //Medium
-                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = "0.02";
-                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = "500";
-                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = "100";
-                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = "0.01";
-                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = 0;
-                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = 0;
-                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = "0.01";
+                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = Const_g3.DistanceCulling_Medium;
+                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = Const_g3.FadeOutRange_Medium;
+                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = Const_g3.LoDOffset_Medium;
+                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = Const_g3.LoDFactor_Medium;
+                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = Const_g3.Mesh_Medium;
+                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = Const_g3.Animation_Medium;
+                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = Const_g3.LowPoly_DistanceCulling;
                         break;
                     case 2:
                         //High
-                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = "0.008";
-                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = "300";
-                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = "400";
-                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = "0.01";
-                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = 2;
-                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = 2;
-                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = "0.01";
+                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = Const_g3.DistanceCulling_High;
+                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = Const_g3.FadeOutRange_High;
+                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = Const_g3.LoDOffset_High;
+                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = Const_g3.LoDFactor_High;
+                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = Const_g3.Mesh_High;
+                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = Const_g3.Animation_High;
+                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = Const_g3.LowPoly_DistanceCulling;
                         break;
                     case 3:
                         //Ultra
-                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = "0.002";
-                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = "200";
-                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = "800";
-                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = "1.0";
-                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = 2;
-                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = 2;
-                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = "0.01";
+                        this.textBox_Graphics_Objectdetails_DistanceCulling.Text = Const_g3.DistanceCulling_VeryHigh;
+                        this.textBox_Graphics_Objectdetails_FadeOutRange.Text = Const_g3.FadeOutRange_VeryHigh;
+                        this.textBox_Graphics_Objectdetails_LoDOffset.Text = Const_g3.LoDOffset_VeryHigh;
+                        this.textBox_Graphics_Objectdetails_LoDFactor.Text = Const_g3.LoDFactor_VeryHigh;
+                        this.comboBox_Graphics_Objectdetails_Mesh.SelectedIndex = Const_g3.Mesh_VeryHigh;
+                        this.comboBox_Graphics_Objectdetails_Animation.SelectedIndex = Const_g3.Animation_VeryHigh;
+                        this.textBox_Graphics_ObjectDetails_LowPolyDistanceCulling.Text = Const_g3.LowPoly_DistanceCulling;
                         break;
                     // The custom index writes no preset. The flag is lowered first so
                     // Graphics_Objectdetails_Changed can sync the fields against the combo box.
